@@ -15,11 +15,6 @@ namespace acmodcompinfo_.Tests
     {
         public static IEnumerable<object[]> Classes = new[] { "acmodcompinfomn", "acmodcompinfoent", "acmodcmpinfnotes", "EpUiPrfIlbo", "ProfileUiBusinessObject" }.Select(c => new object[] { c });
 
-        static object Create(string name)
-        {
-            return Assembly.Load("acmodcompinfo").CreateInstance("acmodcompinfo_." + name, false);
-        }
-
         // One value of each parameter type, shared by both calls so that a hook that keeps its arguments is seen to.
         static readonly XmlNode Node = new XmlDocument().CreateElement("screen");
         static readonly Dictionary<Type, object> Values = new Dictionary<Type, object>
@@ -65,7 +60,7 @@ namespace acmodcompinfo_.Tests
         [Theory, MemberData(nameof(Classes))]
         public void HashtableHookActsAsItsDictionaryTwin(string name)
         {
-            object callout = Create(name);
+            object callout = example.Host.Load(name);
             var methods = callout.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance);
             var hashtableHooks = methods.Where(m => m.GetParameters().Any(p => p.ParameterType == typeof(Hashtable).MakeByRefType())).ToList();
             Assert.NotEmpty(hashtableHooks);
@@ -85,7 +80,7 @@ namespace acmodcompinfo_.Tests
         [Theory, MemberData(nameof(Classes))]
         public void ErrorHookAnswersAsItsStageAndKeepsTheException(string name)
         {
-            object callout = Create(name);
+            object callout = example.Host.Load(name);
             var methods = callout.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance);
             var errorHooks = methods.Where(m => m.Name.EndsWith("_ErrHdlr")).ToList();
             Assert.NotEmpty(errorHooks);
