@@ -10,9 +10,8 @@ namespace acmodcompinfo_.Tests
 {
     public class HostTests
     {
-        static readonly string[] ClassNames = { "acmodcompinfomn", "acmodcompinfoent", "acmodcmpinfnotes", "EpUiPrfIlbo", "ProfileUiBusinessObject" };
-        public static IEnumerable<object[]> Classes = ClassNames.Select(c => new object[] { c });
-        public static IEnumerable<object[]> Events = ClassNames.SelectMany(c => Sequences.Keys.Select(e => new object[] { c, e }));
+        public static IEnumerable<object[]> Classes = HookTests.Classes;
+        public static IEnumerable<object[]> Events = Classes.SelectMany(c => Sequences.Keys.Select(e => new object[] { c[0], e }));
 
         // The hooks each stage of the documented sequences stands for; "+Service" marks a stage after the service call.
         static readonly Dictionary<string, string> Stages = new Dictionary<string, string>
