@@ -232,26 +232,14 @@ namespace example
                     Record("ExecuteService_End", service, callout.ExecuteService_End(ref sServiceName));
                     serviceRan = true;
                     return;
-                case "PreProcess2":
-                    Record("PreProcess2_Start", items, callout.PreProcess2_Start(ref htContextItems));
-                    if (serviceRan)
-                        Record("PreProcess2_After_ExecuteService", items, callout.PreProcess2_After_ExecuteService(ref htContextItems));
-                    Record("IILBO.PreProcess2", "", ilbo.PreProcess2());
-                    Record("PreProcess2_End", items, callout.PreProcess2_End(ref htContextItems));
-                    return;
+                case "PreProcess2": PreProcess(stage, callout.PreProcess2_Start, callout.PreProcess2_After_ExecuteService, ilbo.PreProcess2, callout.PreProcess2_End); return;
                 case "UpdateScreenData":
                     Record("UpdateScreenData_Start", screen, Done(() => callout.UpdateScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems)));
                     Record("UpdateScreenData_Inside_SelectCase_TabName", screen, Done(() => callout.UpdateScreenData_Inside_SelectCase_TabName(ref sTabName, ref nodeScreenInfo, ref htContextItems)));
                     Record("IILBO.UpdateScreenData", screen, Done(() => ilbo.UpdateScreenData(sTabName, nodeScreenInfo)));
                     Record("UpdateScreenData_End", screen, Done(() => callout.UpdateScreenData_End(ref sTabName, ref nodeScreenInfo, ref htContextItems)));
                     return;
-                case "PreProcess3":
-                    Record("PreProcess3_Start", items, callout.PreProcess3_Start(ref htContextItems));
-                    if (serviceRan)
-                        Record("PreProcess3_After_ExecuteService", items, callout.PreProcess3_After_ExecuteService(ref htContextItems));
-                    Record("IILBO.PreProcess3", "", ilbo.PreProcess3());
-                    Record("PreProcess3_End", items, callout.PreProcess3_End(ref htContextItems));
-                    return;
+                case "PreProcess3": PreProcess(stage, callout.PreProcess3_Start, callout.PreProcess3_After_ExecuteService, ilbo.PreProcess3, callout.PreProcess3_End); return;
                 case "PerformTask_Start": Record(stage, task, callout.PerformTask_Start(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems), true); return;
                 case "PerformTask_After_Context": Record(stage, task, callout.PerformTask_After_Context(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), true); return;
                 case "PerformTask_Before_ExecuteService": Record(stage, task, callout.PerformTask_Before_ExecuteService(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), true); return;
@@ -283,6 +271,18 @@ namespace example
         void Record(string hook, string arguments, object result, bool hasTargetURL = false, bool hasServiceResult = false)
         {
             Calls.Add(new Call { Hook = hook, Arguments = arguments, Result = result, TargetURL = hasTargetURL ? sTargetURL : null, ServiceResult = hasServiceResult ? bServiceResult : (bool?)null });
+        }
+
+        delegate bool ContextHook(ref Dictionary<string, object> htContextItems);
+
+        /// <summary>A PreProcess2 or PreProcess3 stage, with its _After_ExecuteService hook once the service call has run.</summary>
+        void PreProcess(string stage, ContextHook start, ContextHook afterService, Func<bool> process, ContextHook end)
+        {
+            Record(stage + "_Start", "htContextItems", start(ref htContextItems));
+            if (serviceRan)
+                Record(stage + "_After_ExecuteService", "htContextItems", afterService(ref htContextItems));
+            Record("IILBO." + stage, "", process());
+            Record(stage + "_End", "htContextItems", end(ref htContextItems));
         }
 
         static object Done(Action hook)
