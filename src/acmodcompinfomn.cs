@@ -240,11 +240,7 @@ namespace acmodcompinfo_
             catch (Exception ex)
             {
                 //****File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
                
                 //****File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlr_ThrowError
@@ -2394,11 +2390,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2443,11 +2435,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2492,11 +2480,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2541,11 +2525,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2590,11 +2570,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2639,11 +2615,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2688,11 +2660,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2737,11 +2705,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2786,11 +2750,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2835,11 +2795,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", ex.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", ex.Message);
 
  
                         
@@ -2884,11 +2840,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", err.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", err.Message);
 
  
                         
@@ -2933,11 +2885,7 @@ namespace acmodcompinfo_
             {
 
                 //******************************************File: acmodprfMod_cs-->Function: PerformTask-->PerformTask_ErrHdlrFinally
-                string temp;
-
-                temp = "acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                temp += "";
-                FillMessageObject(temp,"ILBO0009", err.Message);
+                FillMessageObject("acmodcompinfomn : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")","ILBO0009", err.Message);
 
  
                         
