@@ -42,9 +42,7 @@ namespace acmodcompinfo_
                 string source = "ep_ui_prf : GetControl(sControlID = " + "\"" + sControlID  + "\"" + ")";
                 #endregion
               
-                string errNumber = "ILBO0004";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0004", ex.Message);
                 // The rethrow wraps the original in a new Exception with the same message. Callers
                 // catching by type see only Exception, and the original type and stack sit in
                 // InnerException.
@@ -62,9 +60,8 @@ namespace acmodcompinfo_
             try
             {
                #region variable declaration
-                string sDataItemValue = string.Empty;
                #endregion
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -74,9 +71,7 @@ namespace acmodcompinfo_
                 // arguments are quoted.
                 string source = "ep_ui_prf : GetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ")";
                 #endregion
-                string errNumber = "ILBO0005";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -99,9 +94,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "ep_ui_prf : SetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ", sValue = " + "\"" + sValue  + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0007";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -127,9 +120,7 @@ namespace acmodcompinfo_
                 // an equally large message entry.
                 string source = "ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\""+ nodeScreenInfo.OuterXml + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0010";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -151,9 +142,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "ep_ui_prf : GetVariable(sVariable = " + "\"" + sVariable  + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0008";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -175,9 +164,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "ep_ui_prf : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0009";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -195,9 +182,8 @@ namespace acmodcompinfo_
                #region variable declaration
                // The count starts at 1, not 0, so one instance is reported even when no data
                // exists.
-               long nCount = 1;
                #endregion
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -205,9 +191,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "ep_ui_prf : GetDataItemInstances(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0006";
-                string errMessage = ex.Message;
-                FillMessageObject(source,errNumber,errMessage);
+                FillMessageObject(source,"ILBO0006",ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -231,9 +215,7 @@ namespace acmodcompinfo_
                 string source = "ep_ui_prf : PreProcess1()";
                 #endregion
               
-                string errNumber = "ILBO0011";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -253,9 +235,7 @@ namespace acmodcompinfo_
                 string source = "ep_ui_prf : PreProcess2()";
                 #endregion
               
-                string errNumber = "ILBO0012";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -275,9 +255,7 @@ namespace acmodcompinfo_
                 string source = "ep_ui_prf : PreProcess3()";
                 #endregion
               
-                string errNumber = "ILBO0013";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -300,9 +278,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "ep_ui_prf : ResetControls()";
            #endregion
-           string errNumber = "ILBO0002";
-           string errMessage =  ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0002",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -326,9 +302,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0016";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -351,9 +325,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
                 #endregion
-                string errNumber = "ILBO0017";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -375,9 +347,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "ep_ui_prf : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0018";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -402,9 +372,7 @@ namespace acmodcompinfo_
                 // appears as nothing between "=" and ")".
                 string source = "ep_ui_prf : SetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ", sContextValue = " + sContextValue  + ")";
                 #endregion
-                string errNumber = "ILBO0015";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -430,9 +398,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "ep_ui_prf : GetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0014";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -545,9 +511,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : InitializeControls()";
            #endregion
-           string errNumber = "ILBO0001";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0001",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -569,9 +533,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : InitializeControls()";
                 #endregion
-                string errNumber = "ILBO0001";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -590,9 +552,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : InitializeControls()";
            #endregion
-           string errNumber = "ILBO0001";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0001",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -611,9 +571,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : InitializeControls()";
                 #endregion
-                string errNumber = "ILBO0001";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -636,9 +594,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : InitializeControls()";
            #endregion
-           string errNumber = "ILBO0001";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0001",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -657,9 +613,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : InitializeControls()";
                 #endregion
-                string errNumber = "ILBO0001";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -686,9 +640,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : ResetControls()";
            #endregion
-           string errNumber = "ILBO0002";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0002",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -707,9 +659,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : ResetControls()";
                 #endregion
-                string errNumber = "ILBO0002";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -728,9 +678,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : ResetControls()";
            #endregion
-           string errNumber = "ILBO0002";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0002",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -749,9 +697,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : ResetControls()";
                 #endregion
-                string errNumber = "ILBO0002";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -773,9 +719,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : ResetControls()";
            #endregion
-           string errNumber = "ILBO0002";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0002",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -794,9 +738,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : ResetControls()";
                 #endregion
-                string errNumber = "ILBO0002";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -823,9 +765,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : AddViewInfo()";
            #endregion
-           string errNumber = "ILBO0003";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0003",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -844,9 +784,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : AddViewInfo()";
                 #endregion
-                string errNumber = "ILBO0003";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -869,9 +807,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : AddViewInfo()";
            #endregion
-           string errNumber = "ILBO0003";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0003",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -890,9 +826,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : AddViewInfo()";
                 #endregion
-                string errNumber = "ILBO0003";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -911,9 +845,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : AddViewInfo()";
            #endregion
-           string errNumber = "ILBO0003";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0003",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -932,9 +864,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : AddViewInfo()";
                 #endregion
-                string errNumber = "ILBO0003";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -957,9 +887,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : AddViewInfo()";
            #endregion
-           string errNumber = "ILBO0003";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0003",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -978,9 +906,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : AddViewInfo()";
                 #endregion
-                string errNumber = "ILBO0003";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1009,9 +935,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0004";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0004",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1032,9 +956,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0004";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1055,9 +977,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0004";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0004",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1078,9 +998,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0004";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1104,9 +1022,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0004";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0004",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1127,9 +1043,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0004";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1149,9 +1063,8 @@ namespace acmodcompinfo_
             try
             {
                #region variable declaration
-               string sDataItemValue = string.Empty;
                #endregion
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -1159,9 +1072,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ")";
            #endregion
-           string errNumber = "ILBO0005";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0005",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1172,9 +1083,8 @@ namespace acmodcompinfo_
             try
             {
                 #region variable declaration
-                string sDataItemValue = string.Empty;
                 #endregion
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -1182,9 +1092,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")";
                 #endregion
-                string errNumber = "ILBO0005";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1195,9 +1103,8 @@ namespace acmodcompinfo_
             try
             {
                #region variable declaration
-               string sDataItemValue = string.Empty;
                #endregion
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -1205,9 +1112,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ")";
            #endregion
-           string errNumber = "ILBO0005";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0005",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1218,9 +1123,8 @@ namespace acmodcompinfo_
             try
             {
                 #region variable declaration
-                string sDataItemValue = string.Empty;
                 #endregion
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -1228,9 +1132,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")";
                 #endregion
-                string errNumber = "ILBO0005";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1244,9 +1146,8 @@ namespace acmodcompinfo_
             try
             {
                #region variable declaration
-               string sDataItemValue = string.Empty;
                #endregion
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -1254,9 +1155,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ")";
            #endregion
-           string errNumber = "ILBO0005";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0005",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1267,9 +1166,8 @@ namespace acmodcompinfo_
             try
             {
                 #region variable declaration
-                string sDataItemValue = string.Empty;
                 #endregion
-                return sDataItemValue;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -1277,9 +1175,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")";
                 #endregion
-                string errNumber = "ILBO0005";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1298,9 +1194,8 @@ namespace acmodcompinfo_
             try
             {
                #region variable declaration
-               long nCount = 1;
                #endregion
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1308,9 +1203,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0006";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0006",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1321,9 +1214,8 @@ namespace acmodcompinfo_
             try
             {
                 #region variable declaration
-                long nCount = 1;
                 #endregion
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1331,9 +1223,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0006";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1344,9 +1234,8 @@ namespace acmodcompinfo_
             try
             {
                #region variable declaration
-               long nCount = 1;
                #endregion
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1354,9 +1243,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0006";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0006",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1367,9 +1254,8 @@ namespace acmodcompinfo_
             try
             {
                 #region variable declaration
-                long nCount = 1;
                 #endregion
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1377,9 +1263,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0006";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1393,9 +1277,8 @@ namespace acmodcompinfo_
             try
             {
                #region variable declaration
-               long nCount = 1;
                #endregion
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1403,9 +1286,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0006";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0006",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1416,9 +1297,8 @@ namespace acmodcompinfo_
             try
             {
                 #region variable declaration
-                long nCount = 1;
                 #endregion
-                return nCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1426,9 +1306,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0006";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1455,9 +1333,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ", sValue = " + "\"" + sValue  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0007";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0007",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1476,9 +1352,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0007";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1497,9 +1371,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ", sValue = " + "\"" + sValue  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0007";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0007",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1518,9 +1390,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0007";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1543,9 +1413,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ", sValue = " + "\"" + sValue  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0007";
-           string errMessage = exx.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0007",exx.Message);
            throw new Exception(exx.Message, exx);
            #endregion
             }
@@ -1564,9 +1432,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0007";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
                 #endregion
             }
@@ -1592,9 +1458,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetVariable(sVariable = " + "\"" + sVariable  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0008";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0008",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1612,9 +1476,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0008";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1640,9 +1502,7 @@ namespace acmodcompinfo_
         #region source_and_version
         string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
         #endregion
-        string errNumber = "ILBO0009";
-        string errMessage = ex.Message;
-        FillMessageObject(source,errNumber,errMessage);
+        FillMessageObject(source,"ILBO0009",ex.Message);
         // Task hooks report the failure and return false instead of throwing. The pipeline sees a
         // failed step rather than an exception.
         return false;
@@ -1661,9 +1521,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0009";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
                 #endregion
             }
@@ -1683,9 +1541,7 @@ namespace acmodcompinfo_
         #region source_and_version
         string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
         #endregion
-        string errNumber = "ILBO0009";
-        string errMessage = ex.Message;
-        FillMessageObject(source,errNumber,errMessage);
+        FillMessageObject(source,"ILBO0009",ex.Message);
         return false;
         #endregion
         }
@@ -1702,9 +1558,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0009";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
                 #endregion
             }
@@ -1724,9 +1578,7 @@ namespace acmodcompinfo_
         #region source_and_version
         string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
         #endregion
-        string errNumber = "ILBO0009";
-        string errMessage = ex.Message;
-        FillMessageObject(source,errNumber,errMessage);
+        FillMessageObject(source,"ILBO0009",ex.Message);
         return false;
         #endregion
         }
@@ -1743,9 +1595,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0009";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
                 #endregion
             }
@@ -1764,9 +1614,7 @@ namespace acmodcompinfo_
         #region source_and_version
         string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
         #endregion
-        string errNumber = "ILBO0009";
-        string errMessage = ex.Message;
-        FillMessageObject(source,errNumber,errMessage);
+        FillMessageObject(source,"ILBO0009",ex.Message);
         return false;
         #endregion
         }
@@ -1783,9 +1631,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0009";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
                 #endregion
             }
@@ -1804,9 +1650,7 @@ namespace acmodcompinfo_
         #region source_and_version
         string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
         #endregion
-        string errNumber = "ILBO0009";
-        string errMessage = ex.Message;
-        FillMessageObject(source,errNumber,errMessage);
+        FillMessageObject(source,"ILBO0009",ex.Message);
         return false;
         #endregion
         }
@@ -1823,9 +1667,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0009";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
                 #endregion
             }
@@ -1846,9 +1688,7 @@ namespace acmodcompinfo_
         #region source_and_version
         string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
         #endregion
-        string errNumber = "ILBO0009";
-        string errMessage = exx.Message;
-        FillMessageObject(source,errNumber,errMessage);
+        FillMessageObject(source,"ILBO0009",exx.Message);
         return false;
         #endregion
         }
@@ -1865,9 +1705,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0009";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0009", exx.Message);
                 return false;
                 #endregion
             }
@@ -1890,9 +1728,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0010";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0010",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1911,9 +1747,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0010";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1936,9 +1770,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0010";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0010",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1957,9 +1789,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0010";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -1978,9 +1808,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0010";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0010",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -1999,9 +1827,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0010";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2020,9 +1846,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0010";
-           string errMessage = exx.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0010",exx.Message);
            throw new Exception(exx.Message, exx);
            #endregion
             }
@@ -2041,9 +1865,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0010";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
                 #endregion
             }
@@ -2069,9 +1891,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess1()";
            #endregion
-           string errNumber = "ILBO0011";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0011",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2089,9 +1909,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess1()";
                 #endregion
-                string errNumber = "ILBO0011";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2109,9 +1927,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess1()";
            #endregion
-           string errNumber = "ILBO0011";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0011",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2129,9 +1945,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess1()";
                 #endregion
-                string errNumber = "ILBO0011";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2149,9 +1963,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess1()";
            #endregion
-           string errNumber = "ILBO0011";
-           string errMessage = exx.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0011",exx.Message);
            throw new Exception(exx.Message, exx);
            #endregion
             }
@@ -2169,9 +1981,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess1()";
                 #endregion
-                string errNumber = "ILBO0011";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0011", exx.Message);
                 throw new Exception(exx.Message, exx);
                 #endregion
             }
@@ -2192,9 +2002,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess2()";
            #endregion
-           string errNumber = "ILBO0012";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0012",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2212,9 +2020,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess2()";
                 #endregion
-                string errNumber = "ILBO0012";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2236,9 +2042,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess1()";
            #endregion
-           string errNumber = "ILBO0011";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0011",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2256,9 +2060,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess1()";
                 #endregion
-                string errNumber = "ILBO0011";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2276,9 +2078,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess2()";
            #endregion
-           string errNumber = "ILBO0012";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0012",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2296,9 +2096,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess2()";
                 #endregion
-                string errNumber = "ILBO0012";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2316,9 +2114,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess2()";
            #endregion
-           string errNumber = "ILBO0012";
-           string errMessage = exx.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0012",exx.Message);
            throw new Exception(exx.Message, exx);
            #endregion
             }
@@ -2336,9 +2132,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess2()";
                 #endregion
-                string errNumber = "ILBO0012";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
                 #endregion
             }
@@ -2359,9 +2153,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess3()";
            #endregion
-           string errNumber = "ILBO0013";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0013",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2379,9 +2171,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess3()";
                 #endregion
-                string errNumber = "ILBO0013";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2402,9 +2192,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess1()";
            #endregion
-           string errNumber = "ILBO0011";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0011",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2422,9 +2210,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess1()";
                 #endregion
-                string errNumber = "ILBO0011";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2442,9 +2228,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess3()";
            #endregion
-           string errNumber = "ILBO0013";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0013",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2462,9 +2246,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess3()";
                 #endregion
-                string errNumber = "ILBO0013";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2482,9 +2264,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : PreProcess3()";
            #endregion
-           string errNumber = "ILBO0013";
-           string errMessage = exx.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0013",exx.Message);
            throw new Exception(exx.Message, exx);
            #endregion
             }
@@ -2502,9 +2282,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : PreProcess3()";
                 #endregion
-                string errNumber = "ILBO0013";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
                 #endregion
             }
@@ -2532,9 +2310,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0014";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0014",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2554,9 +2330,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0014";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2576,9 +2350,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0014";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0014",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2598,9 +2370,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0014";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2620,9 +2390,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0014";
-           string errMessage = exx.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0014",exx.Message);
            throw new Exception(exx.Message, exx);
            #endregion
             }
@@ -2642,9 +2410,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0014";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0014", exx.Message);
                 throw new Exception(exx.Message, exx);
                 #endregion
             }
@@ -2670,9 +2436,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ", sContextValue = " + sContextValue  + ")";
            #endregion
-           string errNumber = "ILBO0015";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0015",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2691,9 +2455,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")";
                 #endregion
-                string errNumber = "ILBO0015";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2712,9 +2474,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ", sContextValue = " + sContextValue  + ")";
            #endregion
-           string errNumber = "ILBO0015";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0015",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2733,9 +2493,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")";
                 #endregion
-                string errNumber = "ILBO0015";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2754,9 +2512,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ", sContextValue = " + sContextValue  + ")";
            #endregion
-           string errNumber = "ILBO0015";
-           string errMessage = exx.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0015",exx.Message);
            throw new Exception(exx.Message, exx);
            #endregion
             }
@@ -2775,9 +2531,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")";
                 #endregion
-                string errNumber = "ILBO0015";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
                 #endregion
             }
@@ -2804,9 +2558,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0016";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0016",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2825,9 +2577,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0016";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2846,9 +2596,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0016";
-           string errMessage = ex.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0016",ex.Message);
            throw new Exception(ex.Message, ex);
            #endregion
             }
@@ -2867,9 +2615,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0016";
-                string errMessage = ex.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
                 #endregion
             }
@@ -2888,9 +2634,7 @@ namespace acmodcompinfo_
            #region source_and_version
            string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
            #endregion
-           string errNumber = "ILBO0016";
-           string errMessage = exx.Message;
-           FillMessageObject(source,errNumber,errMessage);
+           FillMessageObject(source,"ILBO0016",exx.Message);
            throw new Exception(exx.Message, exx);
            #endregion
             }
@@ -2909,9 +2653,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
                 #endregion
-                string errNumber = "ILBO0016";
-                string errMessage = exx.Message;
-                FillMessageObject(source, errNumber, errMessage);
+                FillMessageObject(source, "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
                 #endregion
             }
@@ -2938,9 +2680,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
                #endregion
-               string errNumber = "ILBO0017";
-               string errMessage = ex.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0017", ex.Message);
                throw new Exception(ex.Message, ex);
                #endregion
            }
@@ -2959,9 +2699,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
                #endregion
-               string errNumber = "ILBO0017";
-               string errMessage = ex.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0017", ex.Message);
                throw new Exception(ex.Message, ex);
                #endregion
            }
@@ -2980,9 +2718,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
                #endregion
-               string errNumber = "ILBO0017";
-               string errMessage = exx.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0017", exx.Message);
                throw new Exception(exx.Message, exx);
                #endregion
            }
@@ -3008,9 +2744,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
                #endregion
-               string errNumber = "ILBO0018";
-               string errMessage = ex.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0018", ex.Message);
                throw new Exception(ex.Message, ex);
                #endregion
            }
@@ -3028,9 +2762,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
                #endregion
-               string errNumber = "ILBO0018";
-               string errMessage = ex.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0018", ex.Message);
                throw new Exception(ex.Message, ex);
                #endregion
            }
@@ -3048,9 +2780,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
                #endregion
-               string errNumber = "ILBO0018";
-               string errMessage = exx.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0018", exx.Message);
                throw new Exception(exx.Message, exx);
                #endregion
            }
@@ -3077,9 +2807,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
                #endregion
-               string errNumber = "ILBO0019";
-               string errMessage = ex.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0019", ex.Message);
                throw new Exception(ex.Message, ex);
                #endregion
            }
@@ -3097,9 +2825,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
                #endregion
-               string errNumber = "ILBO0019";
-               string errMessage = ex.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0019", ex.Message);
                throw new Exception(ex.Message, ex);
                #endregion
            }
@@ -3121,9 +2847,7 @@ namespace acmodcompinfo_
                #region source_and_version
                string source = "acmodcmpinfnotes : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
                #endregion
-               string errNumber = "ILBO0019";
-               string errMessage = exx.Message;
-               FillMessageObject(source, errNumber, errMessage);
+               FillMessageObject(source, "ILBO0019", exx.Message);
                throw new Exception(exx.Message, exx);
                #endregion
            }
