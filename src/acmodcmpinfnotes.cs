@@ -39,7 +39,7 @@ namespace acmodcompinfo_
                 // The source text names the method and quotes each argument, so the message entry
                 // shows the inputs. For example, sControlID "btn1" gives ep_ui_prf :
                 // GetControl(sControlID = "btn1").
-                string source = "ep_ui_prf : GetControl(sControlID = " + "\"" + sControlID  + "\"" + ")";
+                string source = "ep_ui_prf : GetControl(sControlID = \"" + sControlID  + "\")";
                 #endregion
               
                 FillMessageObject(source, "ILBO0004", ex.Message);
@@ -69,7 +69,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 // nInstance is a long, so it is concatenated without quotes, while the string
                 // arguments are quoted.
-                string source = "ep_ui_prf : GetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ")";
+                string source = "ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\", nInstance = " + nInstance  + ")";
                 #endregion
                 FillMessageObject(source, "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -92,7 +92,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
                 #region source_and_version
-                string source = "ep_ui_prf : SetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ", sValue = " + "\"" + sValue  + "\"" + ")";
+                string source = "ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\", nInstance = " + nInstance  + ", sValue = \"" + sValue  + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -118,7 +118,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 // The source text embeds the full OuterXml of the node, so a large node produces
                 // an equally large message entry.
-                string source = "ep_ui_prf : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\""+ nodeScreenInfo.OuterXml + "\"" + ")";
+                string source = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo =\""+ nodeScreenInfo.OuterXml + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -140,7 +140,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
                 #region source_and_version
-                string source = "ep_ui_prf : GetVariable(sVariable = " + "\"" + sVariable  + "\"" + ")";
+                string source = "ep_ui_prf : GetVariable(sVariable = \"" + sVariable  + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -162,7 +162,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
                 #region source_and_version
-                string source = "ep_ui_prf : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
+                string source = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID  + "\",  sEventName = \"" + sEventName  + "\", sEventDetails = \"" + sEventDetails  + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -189,7 +189,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
                 #region source_and_version
-                string source = "ep_ui_prf : GetDataItemInstances(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ")";
+                string source = "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\")";
                 #endregion
                 FillMessageObject(source,"ILBO0006",ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -300,7 +300,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
                 #region source_and_version
-                string source = "ep_ui_prf : GetScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
+                string source = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml  + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -323,7 +323,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "ep_ui_prf : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
+                string source = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
                 #endregion
                 FillMessageObject(source, "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -345,7 +345,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "ep_ui_prf : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
+                string source = "ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -370,7 +370,7 @@ namespace acmodcompinfo_
                 #region source_and_version
                 // sContextValue is an object and is concatenated without quotes. A null value
                 // appears as nothing between "=" and ")".
-                string source = "ep_ui_prf : SetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ", sContextValue = " + sContextValue  + ")";
+                string source = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName  + "\", sContextValue = " + sContextValue  + ")";
                 #endregion
                 FillMessageObject(source, "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -396,7 +396,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
                 #region source_and_version
-                string source = "ep_ui_prf : GetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ")";
+                string source = "ep_ui_prf : GetContextValue(sContextName = \"" + sContextName  + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -933,7 +933,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetControl(sControlID = \"" + sControlID  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0004",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -954,7 +954,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetControl(sControlID = \"" + sControlID + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -975,7 +975,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetControl(sControlID = \"" + sControlID  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0004",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -996,7 +996,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetControl(sControlID = \"" + sControlID + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1020,7 +1020,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetControl(sControlID = \"" + sControlID  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0004",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1041,7 +1041,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetControl(sControlID = " + "\"" + sControlID + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetControl(sControlID = \"" + sControlID + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1070,7 +1070,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ")";
+           string source = "acmodcmpinfnotes : GetDataItem(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\", nInstance = " + nInstance  + ")";
            #endregion
            FillMessageObject(source,"ILBO0005",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1090,7 +1090,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")";
+                string source = "acmodcmpinfnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
                 #endregion
                 FillMessageObject(source, "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1110,7 +1110,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ")";
+           string source = "acmodcmpinfnotes : GetDataItem(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\", nInstance = " + nInstance  + ")";
            #endregion
            FillMessageObject(source,"ILBO0005",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1130,7 +1130,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")";
+                string source = "acmodcmpinfnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
                 #endregion
                 FillMessageObject(source, "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1153,7 +1153,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ")";
+           string source = "acmodcmpinfnotes : GetDataItem(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\", nInstance = " + nInstance  + ")";
            #endregion
            FillMessageObject(source,"ILBO0005",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1173,7 +1173,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ")";
+                string source = "acmodcmpinfnotes : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
                 #endregion
                 FillMessageObject(source, "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1201,7 +1201,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0006",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1221,7 +1221,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1241,7 +1241,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0006",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1261,7 +1261,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1284,7 +1284,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0006",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1304,7 +1304,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1331,7 +1331,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ", sValue = " + "\"" + sValue  + "\"" + ")";
+           string source = "acmodcmpinfnotes : SetDataItem(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\", nInstance = " + nInstance  + ", sValue = \"" + sValue  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0007",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1350,7 +1350,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")";
+                string source = "acmodcmpinfnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1369,7 +1369,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ", sValue = " + "\"" + sValue  + "\"" + ")";
+           string source = "acmodcmpinfnotes : SetDataItem(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\", nInstance = " + nInstance  + ", sValue = \"" + sValue  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0007",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1388,7 +1388,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")";
+                string source = "acmodcmpinfnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1411,7 +1411,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID  + "\"" + ", sDataItemName = " + "\"" + sDataItemName  + "\"" + ", nInstance = " + nInstance  + ", sValue = " + "\"" + sValue  + "\"" + ")";
+           string source = "acmodcmpinfnotes : SetDataItem(sLinkID = \"" + sLinkID  + "\", sDataItemName = \"" + sDataItemName  + "\", nInstance = " + nInstance  + ", sValue = \"" + sValue  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0007",exx.Message);
            throw new Exception(exx.Message, exx);
@@ -1430,7 +1430,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : SetDataItem(sLinkID = " + "\"" + sLinkID + "\"" + ", sDataItemName = " + "\"" + sDataItemName + "\"" + ", nInstance = " + nInstance + ", sValue = " + "\"" + sValue + "\"" + ")";
+                string source = "acmodcmpinfnotes : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
@@ -1456,7 +1456,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetVariable(sVariable = " + "\"" + sVariable  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetVariable(sVariable = \"" + sVariable  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0008",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1474,7 +1474,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetVariable(sVariable = " + "\"" + sVariable + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetVariable(sVariable = \"" + sVariable + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1500,7 +1500,7 @@ namespace acmodcompinfo_
         {
         #region Handling_Exception
         #region source_and_version
-        string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
+        string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID  + "\",  sEventName = \"" + sEventName  + "\", sEventDetails = \"" + sEventDetails  + "\")";
         #endregion
         FillMessageObject(source,"ILBO0009",ex.Message);
         // Task hooks report the failure and return false instead of throwing. The pipeline sees a
@@ -1519,7 +1519,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
+                string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
@@ -1539,7 +1539,7 @@ namespace acmodcompinfo_
         {
         #region Handling_Exception
         #region source_and_version
-        string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
+        string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID  + "\",  sEventName = \"" + sEventName  + "\", sEventDetails = \"" + sEventDetails  + "\")";
         #endregion
         FillMessageObject(source,"ILBO0009",ex.Message);
         return false;
@@ -1556,7 +1556,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
+                string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
@@ -1576,7 +1576,7 @@ namespace acmodcompinfo_
         {
         #region Handling_Exception
         #region source_and_version
-        string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
+        string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID  + "\",  sEventName = \"" + sEventName  + "\", sEventDetails = \"" + sEventDetails  + "\")";
         #endregion
         FillMessageObject(source,"ILBO0009",ex.Message);
         return false;
@@ -1593,7 +1593,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
+                string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
@@ -1612,7 +1612,7 @@ namespace acmodcompinfo_
         {
         #region Handling_Exception
         #region source_and_version
-        string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
+        string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID  + "\",  sEventName = \"" + sEventName  + "\", sEventDetails = \"" + sEventDetails  + "\")";
         #endregion
         FillMessageObject(source,"ILBO0009",ex.Message);
         return false;
@@ -1629,7 +1629,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
+                string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
@@ -1648,7 +1648,7 @@ namespace acmodcompinfo_
         {
         #region Handling_Exception
         #region source_and_version
-        string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
+        string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID  + "\",  sEventName = \"" + sEventName  + "\", sEventDetails = \"" + sEventDetails  + "\")";
         #endregion
         FillMessageObject(source,"ILBO0009",ex.Message);
         return false;
@@ -1665,7 +1665,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
+                string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0009", ex.Message);
                 return false;
@@ -1686,7 +1686,7 @@ namespace acmodcompinfo_
         {
         #region Handling_Exception
         #region source_and_version
-        string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID  + "\"" + ",  sEventName = " + "\"" + sEventName  + "\"" + ", sEventDetails = " + "\"" + sEventDetails  + "\"" + ")";
+        string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID  + "\",  sEventName = \"" + sEventName  + "\", sEventDetails = \"" + sEventDetails  + "\")";
         #endregion
         FillMessageObject(source,"ILBO0009",exx.Message);
         return false;
@@ -1703,7 +1703,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : PerformTask(sControlID = " + "\"" + sControlID + "\"" + ",  sEventName = " + "\"" + sEventName + "\"" + ", sEventDetails = " + "\"" + sEventDetails + "\"" + ")";
+                string source = "acmodcmpinfnotes : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0009", exx.Message);
                 return false;
@@ -1726,7 +1726,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
+           string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0010",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1745,7 +1745,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
+                string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1768,7 +1768,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
+           string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0010",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1787,7 +1787,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
+                string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1806,7 +1806,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
+           string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0010",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -1825,7 +1825,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
+                string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -1844,7 +1844,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
+           string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0010",exx.Message);
            throw new Exception(exx.Message, exx);
@@ -1863,7 +1863,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo =" + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
+                string source = "acmodcmpinfnotes : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
@@ -2308,7 +2308,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetContextValue(sContextName = \"" + sContextName  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0014",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -2328,7 +2328,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetContextValue(sContextName = \"" + sContextName + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -2348,7 +2348,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetContextValue(sContextName = \"" + sContextName  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0014",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -2368,7 +2368,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetContextValue(sContextName = \"" + sContextName + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -2388,7 +2388,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetContextValue(sContextName = \"" + sContextName  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0014",exx.Message);
            throw new Exception(exx.Message, exx);
@@ -2408,7 +2408,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetContextValue(sContextName = " + "\"" + sContextName + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetContextValue(sContextName = \"" + sContextName + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0014", exx.Message);
                 throw new Exception(exx.Message, exx);
@@ -2434,7 +2434,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ", sContextValue = " + sContextValue  + ")";
+           string source = "acmodcmpinfnotes : SetContextValue(sContextName = \"" + sContextName  + "\", sContextValue = " + sContextValue  + ")";
            #endregion
            FillMessageObject(source,"ILBO0015",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -2453,7 +2453,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")";
+                string source = "acmodcmpinfnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
                 #endregion
                 FillMessageObject(source, "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -2472,7 +2472,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ", sContextValue = " + sContextValue  + ")";
+           string source = "acmodcmpinfnotes : SetContextValue(sContextName = \"" + sContextName  + "\", sContextValue = " + sContextValue  + ")";
            #endregion
            FillMessageObject(source,"ILBO0015",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -2491,7 +2491,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")";
+                string source = "acmodcmpinfnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
                 #endregion
                 FillMessageObject(source, "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -2510,7 +2510,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName  + "\"" + ", sContextValue = " + sContextValue  + ")";
+           string source = "acmodcmpinfnotes : SetContextValue(sContextName = \"" + sContextName  + "\", sContextValue = " + sContextValue  + ")";
            #endregion
            FillMessageObject(source,"ILBO0015",exx.Message);
            throw new Exception(exx.Message, exx);
@@ -2529,7 +2529,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : SetContextValue(sContextName = " + "\"" + sContextName + "\"" + ", sContextValue = " + sContextValue + ")";
+                string source = "acmodcmpinfnotes : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
                 #endregion
                 FillMessageObject(source, "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
@@ -2556,7 +2556,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0016",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -2575,7 +2575,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -2594,7 +2594,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0016",ex.Message);
            throw new Exception(ex.Message, ex);
@@ -2613,7 +2613,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
@@ -2632,7 +2632,7 @@ namespace acmodcompinfo_
             {
            #region Handling_Exception
            #region source_and_version
-           string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName  + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml  + "\"" + ")";
+           string source = "acmodcmpinfnotes : GetScreenData(sTabName = \"" + sTabName  + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml  + "\")";
            #endregion
            FillMessageObject(source,"ILBO0016",exx.Message);
            throw new Exception(exx.Message, exx);
@@ -2651,7 +2651,7 @@ namespace acmodcompinfo_
             {
                 #region Handling_Exception
                 #region source_and_version
-                string source = "acmodcmpinfnotes : GetScreenData(sTabName = " + "\"" + sTabName + "\"" + ", nodeScreenInfo = " + "\"" + nodeScreenInfo.OuterXml + "\"" + ")";
+                string source = "acmodcmpinfnotes : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
                 #endregion
                 FillMessageObject(source, "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
@@ -2678,7 +2678,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
+               string source = "acmodcmpinfnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
                #endregion
                FillMessageObject(source, "ILBO0017", ex.Message);
                throw new Exception(ex.Message, ex);
@@ -2697,7 +2697,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
+               string source = "acmodcmpinfnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
                #endregion
                FillMessageObject(source, "ILBO0017", ex.Message);
                throw new Exception(ex.Message, ex);
@@ -2716,7 +2716,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : GetTaskData(sTabName = " + "\"" + sTabName + "\"" + ", sTaskName = " + "\"" + sTaskName + "\"" + ",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
+               string source = "acmodcmpinfnotes : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";  
                #endregion
                FillMessageObject(source, "ILBO0017", exx.Message);
                throw new Exception(exx.Message, exx);
@@ -2742,7 +2742,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
+               string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")";
                #endregion
                FillMessageObject(source, "ILBO0018", ex.Message);
                throw new Exception(ex.Message, ex);
@@ -2760,7 +2760,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
+               string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")";
                #endregion
                FillMessageObject(source, "ILBO0018", ex.Message);
                throw new Exception(ex.Message, ex);
@@ -2778,7 +2778,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = " + "\"" + sTabName + "\"" + ")";
+               string source = "acmodcmpinfnotes : GetDisplayURL(sTabName = \"" + sTabName + "\")";
                #endregion
                FillMessageObject(source, "ILBO0018", exx.Message);
                throw new Exception(exx.Message, exx);
@@ -2805,7 +2805,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
+               string source = "acmodcmpinfnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")";
                #endregion
                FillMessageObject(source, "ILBO0019", ex.Message);
                throw new Exception(ex.Message, ex);
@@ -2823,7 +2823,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
+               string source = "acmodcmpinfnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")";
                #endregion
                FillMessageObject(source, "ILBO0019", ex.Message);
                throw new Exception(ex.Message, ex);
@@ -2845,7 +2845,7 @@ namespace acmodcompinfo_
            {
                #region Handling_Exception
                #region source_and_version
-               string source = "acmodcmpinfnotes : ExecuteService(sServiceName = " + "\"" + sServiceName + "\"" + ")";
+               string source = "acmodcmpinfnotes : ExecuteService(sServiceName = \"" + sServiceName + "\")";
                #endregion
                FillMessageObject(source, "ILBO0019", exx.Message);
                throw new Exception(exx.Message, exx);
