@@ -6,13 +6,7 @@ using System.Collections.Generic;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using System.Windows;
-using System.Windows.Controls;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Runtime.CompilerServices;
 using Plf.Ramco.WebCallout.Interface;
-using System.Runtime.Remoting;
 
 namespace acmodcompinfo_
 {
