@@ -2205,7 +2205,7 @@ namespace acmodcompinfo_
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
